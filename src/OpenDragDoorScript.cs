@@ -36,11 +36,11 @@ public class OpenDragDoorScript : MonoBehaviour {
 	/// Not scaled by deltaTime, so turning speed follows frame rate.
 	/// </summary>
 	private void Update () {
-		transform.rotation = Quaternion.Euler(transform.eulerAngles.x, transform.eulerAngles.y + openDirection*2, transform.eulerAngles.z);
 		// rotation.y is a quaternion component, not degrees; for a pure yaw it stays within
-		// -0.5..0.5 up to 60°, where a second step makes 4° per frame.
+		// -0.5..0.5 up to 60°, where two steps make 4° per frame; past it the door stops.
 		if((transform.rotation.y >= - 0.5f && transform.rotation.y <= 0f) || (transform.rotation.y <= 0.5f && transform.rotation.y >= 0f))
 		{
+			transform.rotation = Quaternion.Euler(transform.eulerAngles.x, transform.eulerAngles.y + openDirection*2, transform.eulerAngles.z);
 			transform.rotation = Quaternion.Euler(transform.eulerAngles.x, transform.eulerAngles.y + openDirection*2, transform.eulerAngles.z);
 		}
 	}
