@@ -19,7 +19,7 @@ public class OpenDragDoorScript : MonoBehaviour {
 	}
 	private void OnTriggerStay(Collider col)
 	{
-		if((col.gameObject.name == "Player"))
+		if(col.gameObject.name == "Player")
 		{
 			openDirection = -1f;
 		}
